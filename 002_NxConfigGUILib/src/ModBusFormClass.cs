@@ -1,0 +1,34 @@
+namespace NxConfigGUILib {
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
+    using nxSetupInterfaceLib;
+    
+    
+    /// <summary>
+    /// COM coclass for the ModBus form. Calls go to the native object registered under this GUID.
+    /// </summary>
+    [ComImport]
+    [Guid("F145435B-9FB6-4334-B1CC-81AE8A0B3266")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0\0")]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class ModBusFormClass : ISubCtrl, ModBusForm, _IConfFormEvents_Event {
+        
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public extern virtual INxChannelManager get_ChannelManager();
+        
+        /// <summary>
+        /// Shares DispId 1 with the getter because both are accessors of one COM property.
+        /// </summary>
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+        public extern virtual void set_ChannelManager([In, MarshalAs(UnmanagedType.Interface)] INxChannelManager pVal);
+        
+        /// <summary>
+        /// Write-only language property under DispId 2, passed as a uint.
+        /// </summary>
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        public extern virtual void set_Language([In] uint p0);
+    }
+}
