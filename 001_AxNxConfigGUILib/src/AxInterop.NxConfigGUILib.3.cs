@@ -40,13 +40,13 @@ namespace AxNxConfigGUILib {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChannelManager", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.ChannelManager;
+                return this.ocx.get_ChannelManager();
             }
             set {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChannelManager", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ChannelManager = value;
+                this.ocx.set_ChannelManager(value);
             }
         }
         
@@ -60,7 +60,7 @@ namespace AxNxConfigGUILib {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Language", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.Language = value;
+                this.ocx.set_Language(value);
             }
         }
         
@@ -133,13 +133,13 @@ namespace AxNxConfigGUILib {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChannelManager", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.ChannelManager;
+                return this.ocx.get_ChannelManager();
             }
             set {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChannelManager", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ChannelManager = value;
+                this.ocx.set_ChannelManager(value);
             }
         }
         
@@ -152,7 +152,7 @@ namespace AxNxConfigGUILib {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Language", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.Language = value;
+                this.ocx.set_Language(value);
             }
         }
         
@@ -219,13 +219,13 @@ namespace AxNxConfigGUILib {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChannelManager", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.ChannelManager;
+                return this.ocx.get_ChannelManager();
             }
             set {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChannelManager", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ChannelManager = value;
+                this.ocx.set_ChannelManager(value);
             }
         }
         
@@ -238,7 +238,7 @@ namespace AxNxConfigGUILib {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Language", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.Language = value;
+                this.ocx.set_Language(value);
             }
         }
         
@@ -305,13 +305,13 @@ namespace AxNxConfigGUILib {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChannelManager", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.ChannelManager;
+                return this.ocx.get_ChannelManager();
             }
             set {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChannelManager", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ChannelManager = value;
+                this.ocx.set_ChannelManager(value);
             }
         }
         
@@ -324,7 +324,7 @@ namespace AxNxConfigGUILib {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Language", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.Language = value;
+                this.ocx.set_Language(value);
             }
         }
         
@@ -391,13 +391,13 @@ namespace AxNxConfigGUILib {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChannelManager", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.ChannelManager;
+                return this.ocx.get_ChannelManager();
             }
             set {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChannelManager", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ChannelManager = value;
+                this.ocx.set_ChannelManager(value);
             }
         }
         
@@ -410,7 +410,7 @@ namespace AxNxConfigGUILib {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Language", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.Language = value;
+                this.ocx.set_Language(value);
             }
         }
         
@@ -477,13 +477,13 @@ namespace AxNxConfigGUILib {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChannelManager", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.ChannelManager;
+                return this.ocx.get_ChannelManager();
             }
             set {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChannelManager", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ChannelManager = value;
+                this.ocx.set_ChannelManager(value);
             }
         }
         
@@ -496,7 +496,7 @@ namespace AxNxConfigGUILib {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Language", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.Language = value;
+                this.ocx.set_Language(value);
             }
         }
         
@@ -563,13 +563,13 @@ namespace AxNxConfigGUILib {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChannelManager", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.ChannelManager;
+                return this.ocx.get_ChannelManager();
             }
             set {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChannelManager", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ChannelManager = value;
+                this.ocx.set_ChannelManager(value);
             }
         }
         
@@ -582,7 +582,7 @@ namespace AxNxConfigGUILib {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Language", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.Language = value;
+                this.ocx.set_Language(value);
             }
         }
         
@@ -649,13 +649,13 @@ namespace AxNxConfigGUILib {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChannelManager", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.ChannelManager;
+                return this.ocx.get_ChannelManager();
             }
             set {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChannelManager", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ChannelManager = value;
+                this.ocx.set_ChannelManager(value);
             }
         }
         
@@ -668,7 +668,7 @@ namespace AxNxConfigGUILib {
                 if ((this.ocx == null)) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Language", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.Language = value;
+                this.ocx.set_Language(value);
             }
         }
         

@@ -99,7 +99,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("ChannelManager", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.ChannelManager;
+                return this.ocx.get_ChannelManager();
             }
             set
             {
@@ -107,7 +107,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("ChannelManager", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ChannelManager = value;
+                this.ocx.set_ChannelManager(value);
             }
         }
 
@@ -125,7 +125,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("Language", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.Language = value;
+                this.ocx.set_Language(value);
             }
         }
 
@@ -237,7 +237,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("ChannelManager", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.ChannelManager;
+                return this.ocx.get_ChannelManager();
             }
             set
             {
@@ -245,7 +245,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("ChannelManager", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ChannelManager = value;
+                this.ocx.set_ChannelManager(value);
             }
         }
 
@@ -261,7 +261,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("Language", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.Language = value;
+                this.ocx.set_Language(value);
             }
         }
 
@@ -363,7 +363,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("ChannelManager", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.ChannelManager;
+                return this.ocx.get_ChannelManager();
             }
             set
             {
@@ -371,7 +371,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("ChannelManager", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ChannelManager = value;
+                this.ocx.set_ChannelManager(value);
             }
         }
 
@@ -384,7 +384,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("Language", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.Language = value;
+                this.ocx.set_Language(value);
             }
         }
 
@@ -486,7 +486,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("ChannelManager", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.ChannelManager;
+                return this.ocx.get_ChannelManager();
             }
             set
             {
@@ -494,7 +494,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("ChannelManager", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ChannelManager = value;
+                this.ocx.set_ChannelManager(value);
             }
         }
 
@@ -507,7 +507,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("Language", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.Language = value;
+                this.ocx.set_Language(value);
             }
         }
 
@@ -608,7 +608,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("ChannelManager", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.ChannelManager;
+                return this.ocx.get_ChannelManager();
             }
             set
             {
@@ -616,7 +616,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("ChannelManager", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ChannelManager = value;
+                this.ocx.set_ChannelManager(value);
             }
         }
 
@@ -629,7 +629,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("Language", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.Language = value;
+                this.ocx.set_Language(value);
             }
         }
 
@@ -730,7 +730,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("ChannelManager", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.ChannelManager;
+                return this.ocx.get_ChannelManager();
             }
             set
             {
@@ -738,7 +738,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("ChannelManager", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ChannelManager = value;
+                this.ocx.set_ChannelManager(value);
             }
         }
 
@@ -751,7 +751,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("Language", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.Language = value;
+                this.ocx.set_Language(value);
             }
         }
 
@@ -852,7 +852,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("ChannelManager", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.ChannelManager;
+                return this.ocx.get_ChannelManager();
             }
             set
             {
@@ -860,7 +860,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("ChannelManager", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ChannelManager = value;
+                this.ocx.set_ChannelManager(value);
             }
         }
 
@@ -873,7 +873,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("Language", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.Language = value;
+                this.ocx.set_Language(value);
             }
         }
 
@@ -974,7 +974,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("ChannelManager", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.ChannelManager;
+                return this.ocx.get_ChannelManager();
             }
             set
             {
@@ -982,7 +982,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("ChannelManager", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ChannelManager = value;
+                this.ocx.set_ChannelManager(value);
             }
         }
 
@@ -995,7 +995,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new InvalidActiveXStateException("Language", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.Language = value;
+                this.ocx.set_Language(value);
             }
         }
 

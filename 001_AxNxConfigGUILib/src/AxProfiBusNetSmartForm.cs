@@ -36,7 +36,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new AxHost.InvalidActiveXStateException("ChannelManager", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.ChannelManager;
+                return this.ocx.get_ChannelManager();
             }
             set
             {
@@ -44,7 +44,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new AxHost.InvalidActiveXStateException("ChannelManager", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ChannelManager = value;
+                this.ocx.set_ChannelManager(value);
             }
         }
         
@@ -60,7 +60,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new AxHost.InvalidActiveXStateException("Language", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.Language = value;
+                this.ocx.set_Language(value);
             }
         }
         

@@ -35,7 +35,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new AxHost.InvalidActiveXStateException("ChannelManager", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return this.ocx.ChannelManager;
+                return this.ocx.get_ChannelManager();
             }
             set
             {
@@ -43,7 +43,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new AxHost.InvalidActiveXStateException("ChannelManager", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ChannelManager = value;
+                this.ocx.set_ChannelManager(value);
             }
         }
         
@@ -59,7 +59,7 @@ namespace AxNxConfigGUILib
                 {
                     throw new AxHost.InvalidActiveXStateException("Language", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.Language = value;
+                this.ocx.set_Language(value);
             }
         }
         

@@ -31,5 +31,6 @@ namespace NxConfigGUILib {
         /// </summary>
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual void set_Language([In] uint p0);
+        public extern virtual event _IConfFormEvents_ParameterChangedEventHandler ParameterChanged;
     }
 }

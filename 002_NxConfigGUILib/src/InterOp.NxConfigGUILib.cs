@@ -36,6 +36,7 @@ namespace NxConfigGUILib
 		/// </summary>
 		[DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void set_Language([In] uint p0);
+		public virtual extern event _IConfFormEvents_ParameterChangedEventHandler ParameterChanged;
 	}
 
 	/// <summary>
@@ -59,6 +60,7 @@ namespace NxConfigGUILib
 		public virtual extern void set_ChannelManager([In, MarshalAs(UnmanagedType.Interface)] global::nxSetupInterfaceLib.INxChannelManager pVal);
 		[DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void set_Language([In] uint p0);
+		public virtual extern event _IConfFormEvents_ParameterChangedEventHandler ParameterChanged;
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("1756F0FA-D7F5-4725-99EF-C5573FD47EAE"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Cultur"+
@@ -74,6 +76,7 @@ namespace NxConfigGUILib
 		public virtual extern void set_ChannelManager([In, MarshalAs(UnmanagedType.Interface)] global::nxSetupInterfaceLib.INxChannelManager pVal);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
 		public virtual extern void set_Language([In] uint p0);
+		public virtual extern event _IConfFormEvents_ParameterChangedEventHandler ParameterChanged;
 	}
 
 	/// <summary>
@@ -92,6 +95,7 @@ namespace NxConfigGUILib
 		public virtual extern void set_ChannelManager([In, MarshalAs(UnmanagedType.Interface)] global::nxSetupInterfaceLib.INxChannelManager pVal);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
 		public virtual extern void set_Language([In] uint p0);
+		public virtual extern event _IConfFormEvents_ParameterChangedEventHandler ParameterChanged;
 	}
 
 	/// <summary>
@@ -114,6 +118,7 @@ namespace NxConfigGUILib
 		public virtual extern void set_ChannelManager([In, MarshalAs(UnmanagedType.Interface)] global::nxSetupInterfaceLib.INxChannelManager pVal);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
 		public virtual extern void set_Language([In] uint p0);
+		public virtual extern event _IConfFormEvents_ParameterChangedEventHandler ParameterChanged;
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("9C7E46B8-2C1B-4F33-B89E-C582AE3E8A76"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0"+
@@ -129,6 +134,7 @@ namespace NxConfigGUILib
 		public virtual extern void set_ChannelManager([In, MarshalAs(UnmanagedType.Interface)] global::nxSetupInterfaceLib.INxChannelManager pVal);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
 		public virtual extern void set_Language([In] uint p0);
+		public virtual extern event _IConfFormEvents_ParameterChangedEventHandler ParameterChanged;
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("DFA2484A-E66C-460A-BE8C-B4C7107272F8"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0,"+
@@ -144,6 +150,7 @@ namespace NxConfigGUILib
 		public virtual extern void set_ChannelManager([In, MarshalAs(UnmanagedType.Interface)] global::nxSetupInterfaceLib.INxChannelManager pVal);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
 		public virtual extern void set_Language([In] uint p0);
+		public virtual extern event _IConfFormEvents_ParameterChangedEventHandler ParameterChanged;
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("3596B41D-D8E0-4297-8DDE-2E62B4FADD36"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0,"+
@@ -162,6 +169,7 @@ namespace NxConfigGUILib
 		public virtual extern void set_ChannelManager([In, MarshalAs(UnmanagedType.Interface)] global::nxSetupInterfaceLib.INxChannelManager pVal);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
 		public virtual extern void set_Language([In] uint p0);
+		public virtual extern event _IConfFormEvents_ParameterChangedEventHandler ParameterChanged;
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("B1345043-7D43-4BFD-BA03-122EA1C507B5"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0,"+
@@ -177,6 +185,7 @@ namespace NxConfigGUILib
 		public virtual extern void set_ChannelManager([In, MarshalAs(UnmanagedType.Interface)] global::nxSetupInterfaceLib.INxChannelManager pVal);
 		[DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void set_Language([In] uint p0);
+		public virtual extern event _IConfFormEvents_ParameterChangedEventHandler ParameterChanged;
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("D73327A3-96E3-4D73-89B7-040E75447AD5"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0"+
@@ -192,6 +201,7 @@ namespace NxConfigGUILib
 		public virtual extern void set_ChannelManager([In, MarshalAs(UnmanagedType.Interface)] global::nxSetupInterfaceLib.INxChannelManager pVal);
 		[DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void set_Language([In] uint p0);
+		public virtual extern event _IConfFormEvents_ParameterChangedEventHandler ParameterChanged;
 	}
 
 	/// <summary>
@@ -211,6 +221,7 @@ namespace NxConfigGUILib
 		public virtual extern void set_ChannelManager([In, MarshalAs(UnmanagedType.Interface)] global::nxSetupInterfaceLib.INxChannelManager pVal);
 		[DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void set_Language([In] uint p0);
+		public virtual extern event _IConfFormEvents_ParameterChangedEventHandler ParameterChanged;
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("3422D358-DC82-417C-94D6-2F4563ACC28D"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0"+
@@ -226,6 +237,7 @@ namespace NxConfigGUILib
 		public virtual extern void set_ChannelManager([In, MarshalAs(UnmanagedType.Interface)] global::nxSetupInterfaceLib.INxChannelManager pVal);
 		[DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void set_Language([In] uint p0);
+		public virtual extern event _IConfFormEvents_ParameterChangedEventHandler ParameterChanged;
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("BA7CCBD4-6A29-4066-A03C-4B2A3A405A94"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0"+
@@ -241,6 +253,7 @@ namespace NxConfigGUILib
 		public virtual extern void set_ChannelManager([In, MarshalAs(UnmanagedType.Interface)] global::nxSetupInterfaceLib.INxChannelManager pVal);
 		[DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void set_Language([In] uint p0);
+		public virtual extern event _IConfFormEvents_ParameterChangedEventHandler ParameterChanged;
 	}
 
 	/// <summary>
@@ -259,6 +272,7 @@ namespace NxConfigGUILib
 		public virtual extern void set_ChannelManager([In, MarshalAs(UnmanagedType.Interface)] global::nxSetupInterfaceLib.INxChannelManager pVal);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
 		public virtual extern void set_Language([In] uint p0);
+		public virtual extern event _IConfFormEvents_ParameterChangedEventHandler ParameterChanged;
 	}
 
 	/// <summary>
@@ -279,6 +293,7 @@ namespace NxConfigGUILib
 		public virtual extern void set_ChannelManager([In, MarshalAs(UnmanagedType.Interface)] global::nxSetupInterfaceLib.INxChannelManager pVal);
 		[DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void set_Language([In] uint p0);
+		public virtual extern event _IConfFormEvents_ParameterChangedEventHandler ParameterChanged;
 	}
 
 	/// <summary>

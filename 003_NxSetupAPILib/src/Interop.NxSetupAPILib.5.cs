@@ -4,6 +4,7 @@ namespace NxSetupAPILib
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
     /// Runtime-callable wrapper for the COM coclass with the given GUID; every member is extern and
@@ -273,6 +274,18 @@ namespace NxSetupAPILib
         public virtual extern void NotifyFinishFwDownload([In] bool bSuccess, [MarshalAs(UnmanagedType.Interface)] IErrorInfo pErrorInfo);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void NotifyFinishConfigDownload([In] bool bSuccess, [MarshalAs(UnmanagedType.Interface)] IErrorInfo pErrorInfo);
+        public virtual extern event _INxChannelEvents_OnCloseChannelEventHandler OnCloseChannel;
+        public virtual extern event _INxChannelEvents_OnStartFirmwareDownloadEventHandler OnStartFirmwareDownload;
+        public virtual extern event _INxChannelEvents_OnFinishFirmwareDownloadEventHandler OnFinishFirmwareDownload;
+        public virtual extern event _INxChannelEvents_OnFirmwareDownloadProgressEventHandler OnFirmwareDownloadProgress;
+        public virtual extern event _INxChannelEvents_OnStartConfigDownloadEventHandler OnStartConfigDownload;
+        public virtual extern event _INxChannelEvents_OnFinishConfigDownloadEventHandler OnFinishConfigDownload;
+        public virtual extern event _INxChannelEvents2_OnStartLicenseDownloadEventHandler OnStartLicenseDownload;
+        public virtual extern event _INxChannelEvents2_OnFinishLicenseDownloadEventHandler OnFinishLicenseDownload;
+        public virtual extern event _INxChannelEvents2_OnLicenseDownloadProgressEventHandler OnLicenseDownloadProgress;
+        public virtual extern event _INxChannelEvents3_OnStartFileDownloadEventHandler OnStartFileDownload;
+        public virtual extern event _INxChannelEvents3_OnFinishFileDownloadEventHandler OnFinishFileDownload;
+        public virtual extern event _INxChannelEvents3_OnFileDownloadProgressEventHandler OnFileDownloadProgress;
     }
 
     /// <summary>

@@ -110,6 +110,7 @@ namespace NxSetupAPILib
         public virtual extern INxChannel CreateChannelObject([In] int lChnlID);
         [DispId(5)]
         public virtual extern INxDeviceStatus DeviceStatus { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern event _INxDeviceEvents_OnCloseDeviceEventHandler OnCloseDevice;
     }
 
     [TypeLibType((short) 2), Guid("950125D6-10CF-4485-878D-B8A9467B949E"), ClassInterface((short) 0), ComImport]
@@ -156,6 +157,7 @@ namespace NxSetupAPILib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(4)]
         public virtual extern INxDriver CreateDriverObject([MarshalAs(UnmanagedType.BStr), In] string bstrDriverID);
+        public virtual extern event _INxDeviceManagerEvents_OnTerminateEventHandler OnTerminate;
     }
 
     [ComImport, ClassInterface((short) 0), Guid("69BABE44-0BD2-43C6-BDEF-3852B319F32E"), TypeLibType((short) 2)]
@@ -194,6 +196,7 @@ namespace NxSetupAPILib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(4)]
         public virtual extern INxDevice CreateDeviceObject([MarshalAs(UnmanagedType.BStr), In] string bstrBoardName);
+        public virtual extern event _INxDriverEvents_OnCloseDriverEventHandler OnCloseDriver;
     }
 
     [ComImport, Guid("655C373C-7B8F-4881-A057-125732ACD2B1"), TypeLibType((short) 2), ClassInterface((short) 0)]

@@ -579,7 +579,7 @@ namespace NxSetupAPILib
 		{
 			// Runs the Finalize cleanup now. GC.SuppressFinalize afterwards stops the runtime from
 			// running it a second time when the object is collected.
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -892,7 +892,7 @@ namespace NxSetupAPILib
 		{
 			// Runs the Finalize cleanup now, then suppresses finalization so it does not run again
 			// at collection.
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -32,7 +32,7 @@ namespace NxSetupAPILib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
         public virtual extern bool Validate();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
-        public virtual extern void OnParameterChanged();
+        extern void INxChannelManager.OnParameterChanged();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]
         public virtual extern bool DownloadFirmwareAndConfiguration();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(8)]
@@ -142,5 +142,18 @@ namespace NxSetupAPILib
         public virtual extern uint HelpContext { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         public virtual extern string HelpFile { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         public virtual extern string Source { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern event _IChannelManagerEvents_OnParameterChangedEventHandler OnParameterChanged;
+        public virtual extern event _IChannelManagerEvents_OnProtocolChangedEventHandler OnProtocolChanged;
+        public virtual extern event _IChannelManagerEvents_OnStartFirmwareDownloadEventHandler OnStartFirmwareDownload;
+        public virtual extern event _IChannelManagerEvents_OnFinishFirmwareDownloadEventHandler OnFinishFirmwareDownload;
+        public virtual extern event _IChannelManagerEvents_OnFirmwareDownloadProgressEventHandler OnFirmwareDownloadProgress;
+        public virtual extern event _IChannelManagerEvents_OnStartConfigDownloadEventHandler OnStartConfigDownload;
+        public virtual extern event _IChannelManagerEvents_OnFinishConfigDownloadEventHandler OnFinishConfigDownload;
+        public virtual extern event _IChannelManagerEvents_OnFailSaveConfigurationEventHandler OnFailSaveConfiguration;
+        public virtual extern event _IChannelManagerEvents_OnDefaultConfigEventHandler OnDefaultConfig;
+        public virtual extern event _IChannelManagerEvents_OnFailValidateConfigurationEventHandler OnFailValidateConfiguration;
+        public virtual extern event _IChannelManagerEvents2_OnStartLicenseDownloadEventHandler OnStartLicenseDownload;
+        public virtual extern event _IChannelManagerEvents2_OnFinishLicenseDownloadEventHandler OnFinishLicenseDownload;
+        public virtual extern event _IChannelManagerEvents2_OnLicenseDownloadProgressEventHandler OnLicenseDownloadProgress;
     }
 }
