@@ -1,0 +1,24 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace AxNxConfigGUILib
+{
+    [ClassInterface(ClassInterfaceType.None)]
+    public class AxProfiNetEventMulticaster : nxSetupInterfaceLib._IConfFormEvents
+    {
+        AxProfiNet parent;
+
+        public AxProfiNetEventMulticaster(AxProfiNet parent)
+        {
+            this.parent = parent;
+        }
+
+        public virtual void ParameterChanged()
+        {
+            System.EventArgs e = new System.EventArgs();
+            parent.RaiseOnParameterChanged(parent, e);
+        }
+
+    }
+}
