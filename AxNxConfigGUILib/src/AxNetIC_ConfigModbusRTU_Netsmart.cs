@@ -79,7 +79,7 @@ namespace AxNxConfigGUILib
                 // so DetachSink can unsubscribe.
                 this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(nxSetupInterfaceLib._IConfFormEvents));
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
         }
@@ -90,7 +90,7 @@ namespace AxNxConfigGUILib
             {
                 this.cookie.Disconnect();
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
         }
@@ -103,7 +103,7 @@ namespace AxNxConfigGUILib
                 // InvalidActiveXStateException.
                 this.ocx = ((nxSetupInterfaceLib.ISubCtrl)(this.GetOcx()));
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
         }

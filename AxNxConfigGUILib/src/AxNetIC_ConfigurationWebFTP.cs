@@ -74,7 +74,7 @@ namespace AxNxConfigGUILib
                 // instance. The cookie is needed later for Disconnect.
                 this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(nxSetupInterfaceLib._IConfFormEvents));
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
         }
@@ -85,7 +85,7 @@ namespace AxNxConfigGUILib
             {
                 this.cookie.Disconnect();
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
         }
@@ -97,7 +97,7 @@ namespace AxNxConfigGUILib
                 // Obtains ISubCtrl after the control is created. On failure ocx stays null.
                 this.ocx = ((nxSetupInterfaceLib.ISubCtrl)(this.GetOcx()));
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
         }

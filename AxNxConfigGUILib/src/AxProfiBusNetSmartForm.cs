@@ -75,7 +75,7 @@ namespace AxNxConfigGUILib
                 // point. DetachSink later disconnects through it.
                 this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(nxSetupInterfaceLib._IConfFormEvents));
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
         }
@@ -86,7 +86,7 @@ namespace AxNxConfigGUILib
             {
                 this.cookie.Disconnect();
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
         }
@@ -99,7 +99,7 @@ namespace AxNxConfigGUILib
                 // properties throw.
                 this.ocx = ((nxSetupInterfaceLib.ISubCtrl)(this.GetOcx()));
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
         }

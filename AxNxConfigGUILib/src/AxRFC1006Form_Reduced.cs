@@ -74,7 +74,7 @@ namespace AxNxConfigGUILib
                 // interface. The cookie is kept for DetachSink.
                 this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(nxSetupInterfaceLib._IConfFormEvents));
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
         }
@@ -85,7 +85,7 @@ namespace AxNxConfigGUILib
             {
                 this.cookie.Disconnect();
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
         }
@@ -98,7 +98,7 @@ namespace AxNxConfigGUILib
                 // InvalidActiveXStateException.
                 this.ocx = ((nxSetupInterfaceLib.ISubCtrl)(this.GetOcx()));
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
         }
