@@ -1,0 +1,22 @@
+namespace NxConfigGUILib
+{
+	using System;
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
+
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("9C7E46B8-2C1B-4F33-B89E-C582AE3E8A76"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0"+
+        ", Culture=neutral, PublicKeyToken=null\0\0")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[ComImport()]
+	public class ProfiNetClass : global::nxSetupInterfaceLib.ISubCtrl, ProfiNet, _IConfFormEvents_Event
+	{
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern global::nxSetupInterfaceLib.INxChannelManager get_ChannelManager();
+		[DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void set_ChannelManager([In, MarshalAs(UnmanagedType.Interface)] global::nxSetupInterfaceLib.INxChannelManager pVal);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+		public virtual extern void set_Language([In] uint p0);
+		public virtual extern event _IConfFormEvents_ParameterChangedEventHandler ParameterChanged;
+	}
+}

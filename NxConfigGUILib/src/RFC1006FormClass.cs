@@ -1,0 +1,22 @@
+namespace NxConfigGUILib
+{
+	using System;
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
+
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("D73327A3-96E3-4D73-89B7-040E75447AD5"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0"+
+        ", Culture=neutral, PublicKeyToken=null\0\0")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[ComImport()]
+	public class RFC1006FormClass : global::nxSetupInterfaceLib.ISubCtrl, RFC1006Form, _IConfFormEvents_Event
+	{
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern global::nxSetupInterfaceLib.INxChannelManager get_ChannelManager();
+		[DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void set_ChannelManager([In, MarshalAs(UnmanagedType.Interface)] global::nxSetupInterfaceLib.INxChannelManager pVal);
+		[DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void set_Language([In] uint p0);
+		public virtual extern event _IConfFormEvents_ParameterChangedEventHandler ParameterChanged;
+	}
+}
