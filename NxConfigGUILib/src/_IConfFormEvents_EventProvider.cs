@@ -17,9 +17,9 @@ namespace NxConfigGUILib
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pcp = null;
             // Interface identifier of the outgoing event interface whose connection point is
             // requested.
-            Guid tmp = new Guid(new byte[] { 0xdd, 0x25, 0x41, 0, 0xfd, 20, 0x73, 0x47, 160, 0xed, 0xee, 0x67, 0xd5, 0x3e, 0xad, 0x34 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pcp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pcp;
+            Guid guid = typeof(nxSetupInterfaceLib._IConfFormEvents).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pcp);
+            this.m_ConnectionPoint = pcp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -95,9 +95,9 @@ namespace NxConfigGUILib
             }
         }
 
-        public _IConfFormEvents_EventProvider(object connectionPointContainer_)
+        public _IConfFormEvents_EventProvider(object connectionPointContainer)
         {
-            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer_;
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer;
         }
 
         public void Dispose()
