@@ -7,8 +7,7 @@ namespace NxConfigGUILib
 	/// <summary>
 	/// Klasse zur Einbindung des WebFTP COM-Objekts.
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("854C9CFB-0699-4224-B14D-9F99A97CBEEE"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0,"+
-        " Culture=neutral, PublicKeyToken=null\0\0")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("854C9CFB-0699-4224-B14D-9F99A97CBEEE"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0\0")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport()]
 	public class NetIC_ConfigurationWebFTPClass : global::nxSetupInterfaceLib.ISubCtrl, NetIC_ConfigurationWebFTP, _IConfFormEvents_Event

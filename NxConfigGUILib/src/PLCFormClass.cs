@@ -9,11 +9,9 @@ namespace NxConfigGUILib
 	/// COM coclass with that CLSID. ClassInterfaceType.None means members are reached only through
 	/// the implemented interfaces. ComSourceInterfaces ties the class's events to _IConfFormEvents.
 	/// The source string is one assembly-qualified name ending in two null characters, the
-	/// null-delimited list format that attribute's string constructor reads. Splitting it with +
-	/// does not change the value.
+	/// null-delimited list format that attribute's string constructor reads.
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("A8D465AD-A6BD-416A-8AEF-F444AB08F9D3"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral,"+
-        " PublicKeyToken=null\0\0")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("A8D465AD-A6BD-416A-8AEF-F444AB08F9D3"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0\0")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport()]
 	public class PLCFormClass : global::nxSetupInterfaceLib.ISubCtrl, PLCForm, _IConfFormEvents_Event

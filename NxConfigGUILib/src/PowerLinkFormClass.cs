@@ -4,8 +4,7 @@ namespace NxConfigGUILib
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("1756F0FA-D7F5-4725-99EF-C5573FD47EAE"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Cultur"+
-        "e=neutral, PublicKeyToken=null\0\0")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("1756F0FA-D7F5-4725-99EF-C5573FD47EAE"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0\0")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport()]
 	public class PowerLinkFormClass : global::nxSetupInterfaceLib.ISubCtrl, PowerLinkForm, _IConfFormEvents_Event

@@ -7,8 +7,7 @@ namespace NxConfigGUILib
 	/// <summary>
 	/// Same wrapper pattern as PLCFormClass; only the Guid decides which coclass is created.
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("340E28D8-EF48-4D08-9D64-BDB9AA4D1522"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Cu"+
-        "lture=neutral, PublicKeyToken=null\0\0")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("340E28D8-EF48-4D08-9D64-BDB9AA4D1522"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0\0")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport()]
 	public class ProfiBusFormClass : global::nxSetupInterfaceLib.ISubCtrl, ProfiBusForm, _IConfFormEvents_Event

@@ -4,19 +4,11 @@ namespace NxConfigGUILib
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	/// <summary>
-	/// Attributes appear in a different order here, and Guid comes last; attribute order carries no
-	/// meaning.
-	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutr"+
-        "al, PublicKeyToken=null\0\0"), Guid("E2085B29-BFB7-4D65-AA2E-F01E6C69A1DC")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0\0"), Guid("E2085B29-BFB7-4D65-AA2E-F01E6C69A1DC")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport()]
 	public class ProfiBusNetSmartFormClass : global::nxSetupInterfaceLib.ISubCtrl, ProfiBusNetSmartForm, _IConfFormEvents_Event
 	{
-		/// <summary>
-		/// Putting [return: MarshalAs] before DispId does not change how the result is marshalled.
-		/// </summary>
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern global::nxSetupInterfaceLib.INxChannelManager get_ChannelManager();

@@ -4,8 +4,7 @@ namespace NxConfigGUILib
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("9C7E46B8-2C1B-4F33-B89E-C582AE3E8A76"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0"+
-        ", Culture=neutral, PublicKeyToken=null\0\0")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("9C7E46B8-2C1B-4F33-B89E-C582AE3E8A76"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0\0")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport()]
 	public class ProfiNetClass : global::nxSetupInterfaceLib.ISubCtrl, ProfiNet, _IConfFormEvents_Event

@@ -4,8 +4,7 @@ namespace NxConfigGUILib
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("DFA2484A-E66C-460A-BE8C-B4C7107272F8"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0,"+
-        " Culture=neutral, PublicKeyToken=null\0\0")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("DFA2484A-E66C-460A-BE8C-B4C7107272F8"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0\0")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport()]
 	public class ProfiNetTmgFormClass : global::nxSetupInterfaceLib.ISubCtrl, ProfiNetTmgForm, _IConfFormEvents_Event

@@ -4,8 +4,7 @@ namespace NxConfigGUILib
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("3596B41D-D8E0-4297-8DDE-2E62B4FADD36"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0,"+
-        " Culture=neutral, PublicKeyToken=null\0\0")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("3596B41D-D8E0-4297-8DDE-2E62B4FADD36"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0\0")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport()]
 	public class ProfibusMPIClass : global::nxSetupInterfaceLib.ISubCtrl, ProfibusMPI, _IConfFormEvents_Event

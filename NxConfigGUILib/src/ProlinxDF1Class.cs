@@ -4,8 +4,7 @@ namespace NxConfigGUILib
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("B1345043-7D43-4BFD-BA03-122EA1C507B5"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0,"+
-        " Culture=neutral, PublicKeyToken=null\0\0")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("B1345043-7D43-4BFD-BA03-122EA1C507B5"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0\0")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport()]
 	public class ProlinxDF1Class : global::nxSetupInterfaceLib.ISubCtrl, ProlinxDF1, _IConfFormEvents_Event

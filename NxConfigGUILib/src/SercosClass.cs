@@ -4,8 +4,7 @@ namespace NxConfigGUILib
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("3422D358-DC82-417C-94D6-2F4563ACC28D"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0"+
-        ", Culture=neutral, PublicKeyToken=null\0\0")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("3422D358-DC82-417C-94D6-2F4563ACC28D"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0\0")]
 	[ComImport()]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class SercosClass : global::nxSetupInterfaceLib.ISubCtrl, Sercos, _IConfFormEvents_Event

@@ -4,11 +4,7 @@ namespace NxConfigGUILib
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	/// <summary>
-	/// The Guid comes last in this attribute list as well, which makes no difference.
-	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, C"+
-        "ulture=neutral, PublicKeyToken=null\0\0"), Guid("E25A25C6-A67A-431F-B23C-CDAC1BB4590F")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0\0"), Guid("E25A25C6-A67A-431F-B23C-CDAC1BB4590F")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport()]
 	public class Siemens3964RClass : global::nxSetupInterfaceLib.ISubCtrl, Siemens3964R, _IConfFormEvents_Event

@@ -4,16 +4,10 @@ namespace NxConfigGUILib
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	/// <summary>
-	/// ISubCtrl is named here without global::. It resolves to the same interface as in the other
-	/// classes only as long as no type or namespace called nxSetupInterfaceLib is declared inside
-	/// NxConfigGUILib.
-	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("3BF82819-5835-4930-B6D7-3340F7D819E4"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Cul"+
-        "ture=neutral, PublicKeyToken=null\0\0")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("3BF82819-5835-4930-B6D7-3340F7D819E4"), ComSourceInterfaces("nxSetupInterfaceLib._IConfFormEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0\0")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport()]
-	public class VaranFormClass : nxSetupInterfaceLib.ISubCtrl, VaranForm, _IConfFormEvents_Event
+	public class VaranFormClass : global::nxSetupInterfaceLib.ISubCtrl, VaranForm, _IConfFormEvents_Event
 	{
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
