@@ -163,4 +163,10 @@ namespace NxSetupAPILib {
     ///</summary>
     [ComVisibleAttribute(false)]
     public delegate void _IChannelManagerEvents_OnProtocolChangedEventHandler([MarshalAs(UnmanagedType.Interface)] nxSetupInterfaceLib.IProtocolConfig pNewProtocol);
+    
+    /// <summary>
+    ///Represents the method that handles the OnCloseDriver event of a NxDriver object.
+    ///</summary>
+    [ComVisibleAttribute(false)]
+    public delegate void _INxDriverEvents_OnCloseDriverEventHandler();
 }
