@@ -12,7 +12,7 @@ namespace NxSetupAPILib
     /// runs managed logic. The two event source interfaces are listed NUL-separated with a double
     /// NUL terminator, and both must stay listed for handlers on either event interface to attach.
     /// </summary>
-    [ComSourceInterfaces("nxSetupInterfaceLib._IChannelManagerEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0nxSetupInterfaceLib._IChannelManagerEvents2, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0\0"), ClassInterface(ClassInterfaceType.None), Guid("f41e4270-aa5b-4da8-9a61-e41f84d73666"), TypeLibType((short) 2), ComImport]
+    [ComSourceInterfaces("nxSetupInterfaceLib._IChannelManagerEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0nxSetupInterfaceLib._IChannelManagerEvents2, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0\0"), ClassInterface(ClassInterfaceType.None), Guid("f41e4270-aa5b-4da8-9a61-e41f84d73666"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class NxChannelManagerClass : INxChannelManager, NxChannelManager, _IChannelManagerEvents_Event, INxChannelManager2, INxChannelManager3, INxChannelManager4, INxAPIErrorInfo, _IChannelManagerEvents2_Event
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace NxSetupAPILib
     /// COM coclass for live channel status; every property is read-only and read from the native
     /// object on each access, so two reads can differ.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), ComImport, Guid("e2fcef57-9e77-421d-aa3a-5fd4c4d6bf69"), TypeLibType((short) 2)]
+    [ClassInterface(ClassInterfaceType.None), ComImport, Guid("e2fcef57-9e77-421d-aa3a-5fd4c4d6bf69"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class NxChannelStatusClass : INxChannelStatus2, NxChannelStatus
     {
         /// <summary>

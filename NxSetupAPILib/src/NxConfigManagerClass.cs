@@ -7,10 +7,10 @@ namespace NxSetupAPILib
 
     /// <summary>
     /// ComImport with no body means the runtime creates the underlying COM object, and each extern
-    /// member forwards to it. ClassInterface 0 exposes no generated class interface, so callers
-    /// should go through the interfaces listed. TypeLibType 2 marks the coclass as creatable.
+    /// member forwards to it. ClassInterfaceType.None exposes no generated class interface, so
+    /// callers should go through the interfaces listed. FCanCreate marks the coclass as creatable.
     /// </summary>
-    [ComImport, TypeLibType((short) 2), Guid("E1C4CC50-D446-41DE-957E-7FC882ADA43A"), ClassInterface((short) 0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("E1C4CC50-D446-41DE-957E-7FC882ADA43A"), ClassInterface(ClassInterfaceType.None)]
     public class NxConfigManagerClass : INxConfigManager, NxConfigManager, INxConfigManager2
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace NxSetupAPILib
     using System.Runtime.InteropServices;
     using nxSetupInterfaceLib;
 
-    [ComImport, Guid("305AD4E6-1587-40E4-9558-9B5CF562385F"), TypeLibType((short) 2), ClassInterface((short) 0)]
+    [ComImport, Guid("305AD4E6-1587-40E4-9558-9B5CF562385F"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class NxConfigManagerClassFactoryClass : INxConfigManagerClassFactory, NxConfigManagerClassFactory
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace NxSetupAPILib
     /// trailing double null ends that list. Keep the terminator if the string is edited.
     /// _INxDeviceEvents_Event lets managed handlers subscribe to this device's COM events.
     /// </summary>
-    [TypeLibType((short) 2), Guid("2F110926-2AF8-4C2F-8BD7-1848E0CC7316"), ComSourceInterfaces("nxSetupInterfaceLib._INxDeviceEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0\0"), ClassInterface((short) 0), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("2F110926-2AF8-4C2F-8BD7-1848E0CC7316"), ComSourceInterfaces("nxSetupInterfaceLib._INxDeviceEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0\0"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class NxDeviceClass : INxDevice, NxDevice, _INxDeviceEvents_Event
     {
         [DispId(1)]

@@ -5,7 +5,7 @@ namespace NxSetupAPILib
     using System.Runtime.InteropServices;
     using nxSetupInterfaceLib;
 
-    [TypeLibType((short) 2), Guid("950125D6-10CF-4485-878D-B8A9467B949E"), ClassInterface((short) 0), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("950125D6-10CF-4485-878D-B8A9467B949E"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class NxDeviceInfoClass : INxDeviceInfo, NxDeviceInfo
     {
         [DispId(1)]

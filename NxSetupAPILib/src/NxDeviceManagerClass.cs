@@ -9,7 +9,7 @@ namespace NxSetupAPILib
     /// As with NxDeviceClass, the null-separated event interface list must keep its double-null
     /// terminator.
     /// </summary>
-    [TypeLibType((short) 2), ComImport, Guid("58B233FA-B7C2-483F-9082-67656E293F48"), ComSourceInterfaces("nxSetupInterfaceLib._INxDeviceManagerEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0\0"), ClassInterface((short) 0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("58B233FA-B7C2-483F-9082-67656E293F48"), ComSourceInterfaces("nxSetupInterfaceLib._INxDeviceManagerEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0\0"), ClassInterface(ClassInterfaceType.None)]
     public class NxDeviceManagerClass : INxDeviceManager, NxDeviceManager, _INxDeviceManagerEvents_Event
     {
         /// <summary>

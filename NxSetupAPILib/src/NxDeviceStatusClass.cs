@@ -5,7 +5,7 @@ namespace NxSetupAPILib
     using System.Runtime.InteropServices;
     using nxSetupInterfaceLib;
 
-    [ComImport, ClassInterface((short) 0), Guid("69BABE44-0BD2-43C6-BDEF-3852B319F32E"), TypeLibType((short) 2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("69BABE44-0BD2-43C6-BDEF-3852B319F32E"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class NxDeviceStatusClass : INxDeviceStatus, NxDeviceStatus
     {
         /// <summary>

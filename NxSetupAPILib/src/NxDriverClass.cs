@@ -8,7 +8,7 @@ namespace NxSetupAPILib
     /// <summary>
     /// The event interface list must end in a double null.
     /// </summary>
-    [TypeLibType((short) 2), ComSourceInterfaces("nxSetupInterfaceLib._INxDriverEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0\0"), ClassInterface((short) 0), Guid("44916CF9-51BD-4214-920A-421CE6B8D7B4"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("nxSetupInterfaceLib._INxDriverEvents, Interop.nxSetupInterfaceLib, Version=1.800.0.0, Culture=neutral, PublicKeyToken=null\0\0"), ClassInterface(ClassInterfaceType.None), Guid("44916CF9-51BD-4214-920A-421CE6B8D7B4"), ComImport]
     public class NxDriverClass : INxDriver, NxDriver, _INxDriverEvents_Event
     {
         [DispId(1)]

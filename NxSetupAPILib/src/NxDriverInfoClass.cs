@@ -5,7 +5,7 @@ namespace NxSetupAPILib
     using System.Runtime.InteropServices;
     using nxSetupInterfaceLib;
 
-    [ComImport, Guid("655C373C-7B8F-4881-A057-125732ACD2B1"), TypeLibType((short) 2), ClassInterface((short) 0)]
+    [ComImport, Guid("655C373C-7B8F-4881-A057-125732ACD2B1"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class NxDriverInfoClass : INxDriverInfo, NxDriverInfo
     {
         [DispId(1)]

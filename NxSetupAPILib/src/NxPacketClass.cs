@@ -8,7 +8,7 @@ namespace NxSetupAPILib {
     /// <para>Interface INxPacket</para>
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("42A21BDD-C176-4578-A20E-32BDAEF1160B")]
     [ClassInterface(ClassInterfaceType.None)]
     public class NxPacketClass : nxSetupInterfaceLib.INxPacket, NxPacket {

@@ -8,7 +8,7 @@ namespace NxSetupAPILib {
     /// <para>Interface IPacketGenerator</para>
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("FD15CD1E-80A5-4656-B909-52CEED7D24A4")]
     [ClassInterface(ClassInterfaceType.None)]
     public class PlcPacketGeneratorClass : nxSetupInterfaceLib.IPacketGenerator, PlcPacketGenerator {

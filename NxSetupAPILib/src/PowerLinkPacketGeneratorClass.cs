@@ -8,7 +8,7 @@ namespace NxSetupAPILib {
     /// <para>Interface IPacketGenerator</para>
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("3C6C12F3-2CE6-492F-AE41-2042A11134F1")]
     [ClassInterface(ClassInterfaceType.None)]
     public class PowerLinkPacketGeneratorClass : nxSetupInterfaceLib.IPacketGenerator, PowerLinkPacketGenerator {

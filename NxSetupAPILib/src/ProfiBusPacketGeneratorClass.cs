@@ -8,7 +8,7 @@ namespace NxSetupAPILib {
     /// <para>Interface IPacketGenerator</para>
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("61ADCA24-FA16-4A75-B0ED-D6A438ED55BD")]
     [ClassInterface(ClassInterfaceType.None)]
     public class ProfiBusPacketGeneratorClass : nxSetupInterfaceLib.IPacketGenerator, ProfiBusPacketGenerator {

@@ -8,7 +8,7 @@ namespace NxSetupAPILib {
     /// <para>Interface IPacketGenerator</para>
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("97E3146E-91C8-497F-833C-6A650767EAD3")]
     [ClassInterface(ClassInterfaceType.None)]
     public class ProfibusMPI_PacketGeneratorClass : nxSetupInterfaceLib.IPacketGenerator, ProfibusMPI_PacketGenerator {

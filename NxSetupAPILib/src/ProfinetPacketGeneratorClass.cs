@@ -8,7 +8,7 @@ namespace NxSetupAPILib {
     /// <para>Interface IPacketGenerator</para>
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("B430F487-8305-408F-AAB3-F423E5271663")]
     [ClassInterface(ClassInterfaceType.None)]
     public class ProfinetPacketGeneratorClass : nxSetupInterfaceLib.IPacketGenerator, ProfinetPacketGenerator {

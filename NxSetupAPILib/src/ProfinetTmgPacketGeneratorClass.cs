@@ -8,7 +8,7 @@ namespace NxSetupAPILib {
     /// <para>Interface IPacketGenerator</para>
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("7815EB97-3916-4464-9C95-228DB82058AF")]
     [ClassInterface(ClassInterfaceType.None)]
     public class ProfinetTmgPacketGeneratorClass : nxSetupInterfaceLib.IPacketGenerator, ProfinetTmgPacketGenerator {

@@ -8,7 +8,7 @@ namespace NxSetupAPILib {
     /// <para>Interface IPacketGenerator</para>
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("33504B50-9F9E-4E2F-9F33-BA8DD111D885")]
     [ClassInterface(ClassInterfaceType.None)]
     public class ProlinxDF1PacketGeneratorClass : nxSetupInterfaceLib.IPacketGenerator, ProlinxDF1PacketGenerator {

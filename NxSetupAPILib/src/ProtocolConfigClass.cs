@@ -8,7 +8,7 @@ namespace NxSetupAPILib {
     /// <para>Interface IProtocolConfig</para>
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("50CC2919-38F5-4618-A96C-992B37FC39B3")]
     [ClassInterface(ClassInterfaceType.None)]
     public class ProtocolConfigClass : nxSetupInterfaceLib.IProtocolConfig, ProtocolConfig {

@@ -8,7 +8,7 @@ namespace NxSetupAPILib {
     /// <para>Interface IPacketGenerator</para>
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("BC4814E8-10DE-47B8-8F65-987E9A723A1C")]
     [ClassInterface(ClassInterfaceType.None)]
     public class RFC1006PacketGeneratorClass : nxSetupInterfaceLib.IPacketGenerator, RFC1006PacketGenerator {

@@ -8,7 +8,7 @@ namespace NxSetupAPILib {
     /// <para>Interface IPacketGenerator</para>
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("FBA72346-0A83-4763-B1B4-ECCC80F7C756")]
     [ClassInterface(ClassInterfaceType.None)]
     public class SercosIIIPacketGeneratorClass : nxSetupInterfaceLib.IPacketGenerator, SercosIIIPacketGenerator {

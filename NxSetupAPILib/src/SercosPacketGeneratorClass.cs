@@ -8,7 +8,7 @@ namespace NxSetupAPILib {
     /// <para>Interface IPacketGenerator</para>
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("B5E8D154-94ED-4EEC-A737-EEDF2C86CDB0")]
     [ClassInterface(ClassInterfaceType.None)]
     public class SercosPacketGeneratorClass : nxSetupInterfaceLib.IPacketGenerator, SercosPacketGenerator {

@@ -8,7 +8,7 @@ namespace NxSetupAPILib {
     /// <para>Interface IPacketGenerator</para>
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("9C018C91-7382-4813-B8F4-95A5B19D3C0A")]
     [ClassInterface(ClassInterfaceType.None)]
     public class Siemens3964RPacketGeneratorClass : nxSetupInterfaceLib.IPacketGenerator, Siemens3964RPacketGenerator {

@@ -8,7 +8,7 @@ namespace NxSetupAPILib {
     /// <para>Interface IPacketGenerator</para>
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("7D9CFC1D-DE1B-4420-9D87-06269BD41AF1")]
     [ClassInterface(ClassInterfaceType.None)]
     public class VaranPacketGeneratorClass : nxSetupInterfaceLib.IPacketGenerator, VaranPacketGenerator {
