@@ -26,13 +26,13 @@ internal sealed partial class _IChannelManagerEvents2_EventProvider : _IChannelM
         
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            // These bytes form the interface ID of the outgoing interface whose connection point
-            // is requested. It must match the source interface this provider serves.
-            System.Guid g = new System.Guid(new byte[] {0x23,0xba,0xf5,0xbf,0x7d,0x4f,0xb5,0x44,0xa1,0xa2,0x9c,0xa4,0xc1,0x97,0x9b,0x78});
+            // The interface ID of the outgoing interface whose connection point is requested: the
+            // source interface this provider serves.
+            System.Guid g = typeof(nxSetupInterfaceLib._IChannelManagerEvents2).GUID;
             // If this throws, m_ConnectionPoint stays null and no list is created, so the calling
             // add fails without leaving partial state.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // A new empty list is safe here because Init runs only while no connection point is
             // held, and then the list is already null.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -28,9 +28,9 @@ namespace NxSetupAPILib
 		private void Init()
 		{
 			IConnectionPoint pCP = null;
-			Guid riid = new Guid(new byte[] { 0x79, 0x85, 0x3e, 0x2e, 0xcb, 0x68, 0xd6, 0x46, 0xba, 0x81, 0xaa, 0x58, 0xcb, 0x8a, 0x70, 0xa6 });
+			Guid riid = typeof(nxSetupInterfaceLib._IChannelManagerEvents).GUID;
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-			this.m_ConnectionPoint = (IConnectionPoint) pCP;
+			this.m_ConnectionPoint = pCP;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 	        

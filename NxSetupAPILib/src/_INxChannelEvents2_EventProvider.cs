@@ -30,9 +30,9 @@ namespace NxSetupAPILib
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
 			// The identifier differs from _INxChannelEvents_EventProvider's, so license events travel
 			// over a separate connection.
-			Guid guid = new Guid(new byte[] {0x36, 0x74, 0xEB, 0xEA, 0x1E, 0xFF, 0x6A, 0x45, 0xAF, 0xA2, 0x7E, 0x87, 0xE9, 0xBE, 0x5E, 0x50});
+			Guid guid = typeof(nxSetupInterfaceLib._INxChannelEvents2).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 

@@ -30,11 +30,11 @@ namespace NxSetupAPILib
 		private void Init()
 		{
 			IConnectionPoint pCP = null;
-			Guid riid = new Guid(new byte[] { 0x48, 0x4a, 0xd6, 0x68, 0x52, 0x6f, 0x52, 0x4d, 0x91, 0x21, 0xc7, 0xfe, 0x9b, 0xaa, 0x59, 0x95 });
+			Guid riid = typeof(nxSetupInterfaceLib._INxChannelEvents3).GUID;
 			// If this lookup throws, m_ConnectionPoint stays null and the next add tries Init
 			// again.
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-			this.m_ConnectionPoint = (IConnectionPoint) pCP;
+			this.m_ConnectionPoint = pCP;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 	        

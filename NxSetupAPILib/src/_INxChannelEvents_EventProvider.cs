@@ -32,9 +32,9 @@ namespace NxSetupAPILib
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
 			// This is the identifier of the event interface. Advise only accepts a sink that
 			// implements the interface with this identifier.
-			Guid guid = new Guid(new byte[] {0x56, 0xF1, 0x1C, 0x7F, 0x7A, 0xBD, 0x64, 0x4E, 0x9E, 0x49, 0x4E, 0x33, 0x55, 0x60, 0x87, 0xE4});
+			Guid guid = typeof(nxSetupInterfaceLib._INxChannelEvents).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 

@@ -18,9 +18,9 @@ internal sealed partial class _INxDeviceEvents_EventProvider : _INxDeviceEvents_
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             // Interface ID of the outgoing interface this provider connects to.
-            System.Guid g = new System.Guid(new byte[] {0x51,0xa6,0x8c,0x62,0xd7,0x4c,0x92,0x45,0x85,0x5e,0xe5,0x0d,0xac,0x4c,0xc7,0xbc});
+            System.Guid g = typeof(nxSetupInterfaceLib._INxDeviceEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

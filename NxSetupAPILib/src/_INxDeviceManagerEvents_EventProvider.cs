@@ -19,9 +19,9 @@ internal sealed partial class _INxDeviceManagerEvents_EventProvider : _INxDevice
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             // Interface ID of the outgoing interface served by this provider.
-            System.Guid g = new System.Guid(new byte[] {0x5b,0x47,0x87,0xc,0x7d,0xf8,0x74,0x45,0xbf,0xe3,0xc,0x6d,0x30,0x85,0x69,0x18});
+            System.Guid g = typeof(nxSetupInterfaceLib._INxDeviceManagerEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

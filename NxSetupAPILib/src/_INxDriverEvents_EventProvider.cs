@@ -21,11 +21,11 @@ internal sealed partial class _INxDriverEvents_EventProvider : _INxDriverEvents_
         
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            // Interface ID of the outgoing interface whose connection point is requested. It must
-            // match the source interface served here.
-            System.Guid g = new System.Guid(new byte[] {0x24,0xa7,0xf1,0xbd,0x69,0x2f,0xc2,0x44,0x95,0x5d,0xa5,0xb2,0x1d,0xd2,0xad,0xc4});
+            // Interface ID of the outgoing interface whose connection point is requested: the
+            // source interface served here.
+            System.Guid g = typeof(nxSetupInterfaceLib._INxDriverEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
