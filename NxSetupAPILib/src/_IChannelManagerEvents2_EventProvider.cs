@@ -74,16 +74,15 @@ internal sealed partial class _IChannelManagerEvents2_EventProvider : _IChannelM
                 if ((m_aEventSinkHelpers == null)) {
                     return;
                 }
-                // eventIndex only counts down the remaining iterations. eventCookie is the actual
-                // list position despite its name: with three helpers, positions 0, 1 and 2 are
-                // tried in order.
-                int eventIndex = m_aEventSinkHelpers.Count;
+                // remaining only counts down the iterations left. helperIndex is the list position:
+                // with three helpers, positions 0, 1 and 2 are tried in order.
+                int remaining = m_aEventSinkHelpers.Count;
                 /// Loop on the event sink connections until we find the one we want to remove
-                int eventCookie = 0;
+                int helperIndex = 0;
                 for (
-                ; (0 < eventIndex); 
-                eventIndex = (eventIndex - 1)) {
-                    _IChannelManagerEvents2_SinkHelper curESH = ((_IChannelManagerEvents2_SinkHelper)(m_aEventSinkHelpers[eventCookie]));
+                ; (0 < remaining); 
+                remaining = (remaining - 1)) {
+                    _IChannelManagerEvents2_SinkHelper curESH = ((_IChannelManagerEvents2_SinkHelper)(m_aEventSinkHelpers[helperIndex]));
                     // Helpers for the other events of this interface share the list. Their
                     // delegate for this event is null, so they are skipped.
                     if (curESH.m_OnStartLicenseDownloadDelegate != null) {
@@ -92,7 +91,7 @@ internal sealed partial class _IChannelManagerEvents2_EventProvider : _IChannelM
                         // match is removed.
                         if (curESH.m_OnStartLicenseDownloadDelegate.Equals(h)) {
                             /// We found the helper, now remove it
-                            m_aEventSinkHelpers.RemoveAt(eventCookie);
+                            m_aEventSinkHelpers.RemoveAt(helperIndex);
                             // The helper leaves the list before Unadvise runs, so it stays out of
                             // the list even if Unadvise throws.
                             m_ConnectionPoint.Unadvise(curESH.m_dwCookie);
@@ -111,7 +110,7 @@ internal sealed partial class _IChannelManagerEvents2_EventProvider : _IChannelM
                     }
                     // This advances only when there was no match, since a match always leaves the
                     // loop.
-                    eventCookie = (eventCookie + 1);
+                    helperIndex = (helperIndex + 1);
                 }
             }
         }
@@ -142,17 +141,17 @@ internal sealed partial class _IChannelManagerEvents2_EventProvider : _IChannelM
                 if ((m_aEventSinkHelpers == null)) {
                     return;
                 }
-                int eventIndex = m_aEventSinkHelpers.Count;
+                int remaining = m_aEventSinkHelpers.Count;
                 /// Loop on the event sink connections until we find the one we want to remove
-                int eventCookie = 0;
+                int helperIndex = 0;
                 for (
-                ; (0 < eventIndex); 
-                eventIndex = (eventIndex - 1)) {
-                    _IChannelManagerEvents2_SinkHelper curESH = ((_IChannelManagerEvents2_SinkHelper)(m_aEventSinkHelpers[eventCookie]));
+                ; (0 < remaining); 
+                remaining = (remaining - 1)) {
+                    _IChannelManagerEvents2_SinkHelper curESH = ((_IChannelManagerEvents2_SinkHelper)(m_aEventSinkHelpers[helperIndex]));
                     if (curESH.m_OnFinishLicenseDownloadDelegate != null) {
                         if (curESH.m_OnFinishLicenseDownloadDelegate.Equals(h)) {
                             /// We found the helper, now remove it
-                            m_aEventSinkHelpers.RemoveAt(eventCookie);
+                            m_aEventSinkHelpers.RemoveAt(helperIndex);
                             m_ConnectionPoint.Unadvise(curESH.m_dwCookie);
                             /// If there are no more helpers, free everything related to events
                             if ((m_aEventSinkHelpers.Count == 0)) {
@@ -163,7 +162,7 @@ internal sealed partial class _IChannelManagerEvents2_EventProvider : _IChannelM
                             break;
                         }
                     }
-                    eventCookie = (eventCookie + 1);
+                    helperIndex = (helperIndex + 1);
                 }
             }
         }
@@ -194,17 +193,17 @@ internal sealed partial class _IChannelManagerEvents2_EventProvider : _IChannelM
                 if ((m_aEventSinkHelpers == null)) {
                     return;
                 }
-                int eventIndex = m_aEventSinkHelpers.Count;
+                int remaining = m_aEventSinkHelpers.Count;
                 /// Loop on the event sink connections until we find the one we want to remove
-                int eventCookie = 0;
+                int helperIndex = 0;
                 for (
-                ; (0 < eventIndex); 
-                eventIndex = (eventIndex - 1)) {
-                    _IChannelManagerEvents2_SinkHelper curESH = ((_IChannelManagerEvents2_SinkHelper)(m_aEventSinkHelpers[eventCookie]));
+                ; (0 < remaining); 
+                remaining = (remaining - 1)) {
+                    _IChannelManagerEvents2_SinkHelper curESH = ((_IChannelManagerEvents2_SinkHelper)(m_aEventSinkHelpers[helperIndex]));
                     if (curESH.m_OnLicenseDownloadProgressDelegate != null) {
                         if (curESH.m_OnLicenseDownloadProgressDelegate.Equals(h)) {
                             /// We found the helper, now remove it
-                            m_aEventSinkHelpers.RemoveAt(eventCookie);
+                            m_aEventSinkHelpers.RemoveAt(helperIndex);
                             m_ConnectionPoint.Unadvise(curESH.m_dwCookie);
                             /// If there are no more helpers, free everything related to events
                             if ((m_aEventSinkHelpers.Count == 0)) {
@@ -215,7 +214,7 @@ internal sealed partial class _IChannelManagerEvents2_EventProvider : _IChannelM
                             break;
                         }
                     }
-                    eventCookie = (eventCookie + 1);
+                    helperIndex = (helperIndex + 1);
                 }
             }
         }

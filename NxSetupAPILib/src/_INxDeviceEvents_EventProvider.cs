@@ -53,18 +53,18 @@ internal sealed partial class _INxDeviceEvents_EventProvider : _INxDeviceEvents_
                 if ((m_aEventSinkHelpers == null)) {
                     return;
                 }
-                int eventIndex = m_aEventSinkHelpers.Count;
+                int remaining = m_aEventSinkHelpers.Count;
                 /// Loop on the event sink connections until we find the one we want to remove
-                int eventCookie = 0;
+                int helperIndex = 0;
                 for (
-                ; (0 < eventIndex); 
-                eventIndex = (eventIndex - 1)) {
-                    _INxDeviceEvents_SinkHelper curESH = ((_INxDeviceEvents_SinkHelper)(m_aEventSinkHelpers[eventCookie]));
+                ; (0 < remaining); 
+                remaining = (remaining - 1)) {
+                    _INxDeviceEvents_SinkHelper curESH = ((_INxDeviceEvents_SinkHelper)(m_aEventSinkHelpers[helperIndex]));
                     if (curESH.m_OnCloseDeviceDelegate != null) {
                         // Removes only the first helper whose delegate equals h.
                         if (curESH.m_OnCloseDeviceDelegate.Equals(h)) {
                             /// We found the helper, now remove it
-                            m_aEventSinkHelpers.RemoveAt(eventCookie);
+                            m_aEventSinkHelpers.RemoveAt(helperIndex);
                             m_ConnectionPoint.Unadvise(curESH.m_dwCookie);
                             /// If there are no more helpers, free everything related to events
                             if ((m_aEventSinkHelpers.Count == 0)) {
@@ -78,7 +78,7 @@ internal sealed partial class _INxDeviceEvents_EventProvider : _INxDeviceEvents_
                             break;
                         }
                     }
-                    eventCookie = (eventCookie + 1);
+                    helperIndex = (helperIndex + 1);
                 }
             }
         }

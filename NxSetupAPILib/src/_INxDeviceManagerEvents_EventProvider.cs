@@ -55,18 +55,18 @@ internal sealed partial class _INxDeviceManagerEvents_EventProvider : _INxDevice
                 if ((m_aEventSinkHelpers == null)) {
                     return;
                 }
-                int eventIndex = m_aEventSinkHelpers.Count;
+                int remaining = m_aEventSinkHelpers.Count;
                 /// Loop on the event sink connections until we find the one we want to remove
-                int eventCookie = 0;
+                int helperIndex = 0;
                 for (
-                ; (0 < eventIndex); 
-                eventIndex = (eventIndex - 1)) {
-                    _INxDeviceManagerEvents_SinkHelper curESH = ((_INxDeviceManagerEvents_SinkHelper)(m_aEventSinkHelpers[eventCookie]));
+                ; (0 < remaining); 
+                remaining = (remaining - 1)) {
+                    _INxDeviceManagerEvents_SinkHelper curESH = ((_INxDeviceManagerEvents_SinkHelper)(m_aEventSinkHelpers[helperIndex]));
                     if (curESH.m_OnTerminateDelegate != null) {
                         // Matching uses delegate equality, and only the first match is removed.
                         if (curESH.m_OnTerminateDelegate.Equals(h)) {
                             /// We found the helper, now remove it
-                            m_aEventSinkHelpers.RemoveAt(eventCookie);
+                            m_aEventSinkHelpers.RemoveAt(helperIndex);
                             m_ConnectionPoint.Unadvise(curESH.m_dwCookie);
                             /// If there are no more helpers, free everything related to events
                             if ((m_aEventSinkHelpers.Count == 0)) {
@@ -80,7 +80,7 @@ internal sealed partial class _INxDeviceManagerEvents_EventProvider : _INxDevice
                             break;
                         }
                     }
-                    eventCookie = (eventCookie + 1);
+                    helperIndex = (helperIndex + 1);
                 }
             }
         }

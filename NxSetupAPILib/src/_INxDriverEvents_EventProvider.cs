@@ -59,19 +59,19 @@ internal sealed partial class _INxDriverEvents_EventProvider : _INxDriverEvents_
                 if ((m_aEventSinkHelpers == null)) {
                     return;
                 }
-                int eventIndex = m_aEventSinkHelpers.Count;
+                int remaining = m_aEventSinkHelpers.Count;
                 /// Loop on the event sink connections until we find the one we want to remove
-                int eventCookie = 0;
+                int helperIndex = 0;
                 for (
-                ; (0 < eventIndex); 
-                eventIndex = (eventIndex - 1)) {
-                    _INxDriverEvents_SinkHelper curESH = ((_INxDriverEvents_SinkHelper)(m_aEventSinkHelpers[eventCookie]));
+                ; (0 < remaining); 
+                remaining = (remaining - 1)) {
+                    _INxDriverEvents_SinkHelper curESH = ((_INxDriverEvents_SinkHelper)(m_aEventSinkHelpers[helperIndex]));
                     if (curESH.m_OnCloseDriverDelegate != null) {
                         // Only the first matching helper goes, so a handler added twice needs two
                         // removes.
                         if (curESH.m_OnCloseDriverDelegate.Equals(h)) {
                             /// We found the helper, now remove it
-                            m_aEventSinkHelpers.RemoveAt(eventCookie);
+                            m_aEventSinkHelpers.RemoveAt(helperIndex);
                             m_ConnectionPoint.Unadvise(curESH.m_dwCookie);
                             /// If there are no more helpers, free everything related to events
                             if ((m_aEventSinkHelpers.Count == 0)) {
@@ -85,7 +85,7 @@ internal sealed partial class _INxDriverEvents_EventProvider : _INxDriverEvents_
                             break;
                         }
                     }
-                    eventCookie = (eventCookie + 1);
+                    helperIndex = (helperIndex + 1);
                 }
             }
         }
