@@ -29,18 +29,18 @@ namespace NxSetupAPILib
             if (m_OnStartLicenseDownloadDelegate != null) m_OnStartLicenseDownloadDelegate();
         }
 
-        public void OnFinishLicenseDownload(bool a, global::nxSetupInterfaceLib.IErrorInfo b)
+        public void OnFinishLicenseDownload(bool bSuccess, global::nxSetupInterfaceLib.IErrorInfo pErrorInfo)
         {
-            if (m_OnFinishLicenseDownloadDelegate != null) m_OnFinishLicenseDownloadDelegate(a, b);
+            if (m_OnFinishLicenseDownloadDelegate != null) m_OnFinishLicenseDownloadDelegate(bSuccess, pErrorInfo);
         }
 
         /// <summary>
         /// The two values are passed through unchanged; their meaning is defined by the event
         /// source.
         /// </summary>
-        public void OnLicenseDownloadProgress(uint a, uint b)
+        public void OnLicenseDownloadProgress(uint ulStep, uint ulMaxStep)
         {
-            if (m_OnLicenseDownloadProgressDelegate != null) m_OnLicenseDownloadProgressDelegate(a, b);
+            if (m_OnLicenseDownloadProgressDelegate != null) m_OnLicenseDownloadProgressDelegate(ulStep, ulMaxStep);
         }
         /// <summary>
         /// Internal so only the event-wiring code in this assembly can create sinks; every field

@@ -29,22 +29,22 @@ namespace NxSetupAPILib
 		}
 
 		// Handler which will call the delegate if one is set
-		public void  OnFinishLicenseDownload(bool a, nxSetupInterfaceLib.IErrorInfo b)
+		public void  OnFinishLicenseDownload(bool bSuccess, nxSetupInterfaceLib.IErrorInfo pErrorInfo)
 		{
 			 if (m_OnFinishLicenseDownloadDelegate != null )
 			{
-				 m_OnFinishLicenseDownloadDelegate(a, b);
+				 m_OnFinishLicenseDownloadDelegate(bSuccess, pErrorInfo);
 			}
 		}
 
 		// Handler which will call the delegate if one is set
-		public void  OnLicenseDownloadProgress(uint a, uint b)
+		public void  OnLicenseDownloadProgress(uint ulStep, uint ulMaxStep)
 		{
 			 // The two counts are passed in the order they arrive, and this class does not check
 			 // them against each other.
 			 if (m_OnLicenseDownloadProgressDelegate != null )
 			{
-				 m_OnLicenseDownloadProgressDelegate(a, b);
+				 m_OnLicenseDownloadProgressDelegate(ulStep, ulMaxStep);
 			}
 		}
 

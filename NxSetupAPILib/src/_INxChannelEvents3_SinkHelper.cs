@@ -29,22 +29,22 @@ namespace NxSetupAPILib
 		}
 
 		// Handler which will call the delegate if one is set
-		public void  OnFinishFileDownload(bool a, nxSetupInterfaceLib.IErrorInfo b)
+		public void  OnFinishFileDownload(bool bSuccess, nxSetupInterfaceLib.IErrorInfo pErrorInfo)
 		{
 			 if (m_OnFinishFileDownloadDelegate != null )
 			{
-				 m_OnFinishFileDownloadDelegate(a, b);
+				 m_OnFinishFileDownloadDelegate(bSuccess, pErrorInfo);
 			}
 		}
 
 		// Handler which will call the delegate if one is set
-		public void  OnFileDownloadProgress(uint a, uint b)
+		public void  OnFileDownloadProgress(uint ulStep, uint ulMaxStep)
 		{
 			 // The file progress counts are forwarded unchanged, with no check that they are in
 			 // range.
 			 if (m_OnFileDownloadProgressDelegate != null )
 			{
-				 m_OnFileDownloadProgressDelegate(a, b);
+				 m_OnFileDownloadProgressDelegate(ulStep, ulMaxStep);
 			}
 		}
 

@@ -48,7 +48,7 @@ namespace NxSetupAPILib
 		}
 
 		// Handler which will call the delegate if one is set
-		public void  OnFinishFirmwareDownload(bool a, nxSetupInterfaceLib.IErrorInfo b)
+		public void  OnFinishFirmwareDownload(bool bSuccess, nxSetupInterfaceLib.IErrorInfo pErrorInfo)
 		{
 			 // The field is read twice, so if another thread sets it to null between the check and
 			 // the call, the call can still throw.
@@ -56,18 +56,18 @@ namespace NxSetupAPILib
 			{
 				 // Both arguments are passed through unchanged; the handler must accept a null
 				 // error object, since nothing here fills one in.
-				 m_OnFinishFirmwareDownloadDelegate(a, b);
+				 m_OnFinishFirmwareDownloadDelegate(bSuccess, pErrorInfo);
 			}
 		}
 
 		// Handler which will call the delegate if one is set
-		public void  OnFirmwareDownloadProgress(uint a, uint b)
+		public void  OnFirmwareDownloadProgress(uint ulStep, uint ulMaxStep)
 		{
 			 // Progress values are handed on as raw unsigned counts with no scaling or range
 			 // check, so any ratio is left for the handler to work out.
 			 if (m_OnFirmwareDownloadProgressDelegate != null )
 			{
-				 m_OnFirmwareDownloadProgressDelegate(a, b);
+				 m_OnFirmwareDownloadProgressDelegate(ulStep, ulMaxStep);
 			}
 		}
 
@@ -81,11 +81,11 @@ namespace NxSetupAPILib
 		}
 
 		// Handler which will call the delegate if one is set
-		public void  OnFinishConfigDownload(bool a, nxSetupInterfaceLib.IErrorInfo b)
+		public void  OnFinishConfigDownload(bool bSuccess, nxSetupInterfaceLib.IErrorInfo pErrorInfo)
 		{
 			 if (m_OnFinishConfigDownloadDelegate != null )
 			{
-				 m_OnFinishConfigDownloadDelegate(a, b);
+				 m_OnFinishConfigDownloadDelegate(bSuccess, pErrorInfo);
 			}
 		}
 
