@@ -3,7 +3,7 @@ namespace NxSetupAPILib {
     using System.Runtime.InteropServices;
 
     /// <summary>
-    ///Source interface IChannelManagerEvents2 from the type library</summary>
+    ///Source interface _IChannelManagerEvents2 from the type library</summary>
 internal sealed partial class _IChannelManagerEvents2_EventProvider : _IChannelManagerEvents2_Event, System.IDisposable {
         
         /// <summary>

@@ -295,7 +295,7 @@ namespace NxSetupAPILib
 		#endregion
 
 		//Construct the _INxChannelEvents2_EventProvider object using 
-		//System.Runtime.InteropServices.ComTypes.IConnectionPointContainer interface in parametrs
+		//System.Runtime.InteropServices.ComTypes.IConnectionPointContainer interface in parameters
 		public _INxChannelEvents2_EventProvider(object RCWEventSrc)
 		{
 			// The cast throws InvalidCastException if the source is not a connection point
