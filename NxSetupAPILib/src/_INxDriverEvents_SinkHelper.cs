@@ -7,8 +7,8 @@ namespace NxSetupAPILib
     using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
-    /// Sink for the driver close event, built like _IChannelManagerEvents2_SinkHelper: one delegate and one
-    /// connection cookie.
+    /// Sink for the driver close event, built like _IChannelManagerEvents2_SinkHelper: one
+    /// delegate and one connection cookie.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
